@@ -46,6 +46,7 @@ namespace EatLess
             QueensJam();
             CookedWolfMeat();
             DeerStew();
+            CookedFish();
             CarrotSoup();
             CookedHareMeat();
             CookedSeerkerMeat();

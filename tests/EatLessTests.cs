@@ -25,7 +25,7 @@ namespace EatLess.Tests
                 Console.SetOut(console);
             }
 
-            string[] foods = { "NeckTailGrilled1", "CookedMeat1", "BoarJerky1", "CookedEgg1", "CookedDeerMeat1", "MinceMeatSauce1", "QueensJam1", "CookedWolfMeat1", "DeerStew1", "CarrotSoup1", "CookedHareMeat1", "CookedBugMeat1", "OnionSoup1", "Eyescream1", "WolfMeatSkewer1", "FishWraps1", "CookedLoxMeat1", "WolfJerky1", "ShocklateSmoothie1", "BlackSoup1", "Sausages1", "YggdrasilPorridge1", "TurnipStew1", "SerpentStew1", "SerpentMeatCooked1", "SeekerAspic1", "Salad1", "MushroomOmelette1", "MisthareSupreme1", "MeatPlatter1", "MagicallyStuffedShroom1", "LoxPie1", "HoneyGlazedChicken1", "FishAndBread1", "Bread1", "BloodPudding1" };
+            string[] foods = { "NeckTailGrilled1", "CookedMeat1", "BoarJerky1", "CookedEgg1", "CookedDeerMeat1", "MinceMeatSauce1", "QueensJam1", "CookedWolfMeat1", "DeerStew1", "FishCooked1", "CarrotSoup1", "CookedHareMeat1", "CookedBugMeat1", "OnionSoup1", "Eyescream1", "WolfMeatSkewer1", "FishWraps1", "CookedLoxMeat1", "WolfJerky1", "ShocklateSmoothie1", "BlackSoup1", "Sausages1", "YggdrasilPorridge1", "TurnipStew1", "SerpentStew1", "SerpentMeatCooked1", "SeekerAspic1", "Salad1", "MushroomOmelette1", "MisthareSupreme1", "MeatPlatter1", "MagicallyStuffedShroom1", "LoxPie1", "HoneyGlazedChicken1", "FishAndBread1", "Bread1", "BloodPudding1" };
             Assert.Equal(foods.Order(), ItemManager.Instance.Items.Select(item => item.ItemPrefab.name).Order());
             Assert.All(ItemManager.Instance.Items, item => Assert.Equal("piece_cauldron", item.ItemConfig.CraftingStation));
             Assert.Equal("2 from RawMeat 3, Honey 3", Recipe("BoarJerky1"));
