@@ -44,9 +44,10 @@ namespace UnityEngine
                 string line;
                 while ((line = reader.ReadLine()) != null)
                 {
-                    if (line.Trim().Length > 0)
+                    string assetName = line.Trim();
+                    if (assetName.Length > 0)
                     {
-                        bundle.assetNames.Add(line.Trim());
+                        bundle.assetNames.Add(assetName);
                     }
                 }
             }
