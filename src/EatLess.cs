@@ -49,7 +49,7 @@ namespace EatLess
             CookedFish();
             CarrotSoup();
             CookedHareMeat();
-            CookedSeerkerMeat();
+            CookedSeekerMeat();
             OnionSoup();
             Eyescream();
             WolfSkewer();
@@ -190,7 +190,7 @@ namespace EatLess
             CustomItem iCookedHareMeat = new CustomItem(foods, "CookedHareMeat1", false, iCookedHareMeatConfig);
             ItemManager.Instance.AddItem(iCookedHareMeat);
         }
-        private void CookedSeerkerMeat()
+        private void CookedSeekerMeat()
         {
             ItemConfig iCookedBugMeatConfig = new ItemConfig();
             iCookedBugMeatConfig.Amount = 1;
